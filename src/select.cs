@@ -6,14 +6,14 @@ public class select : MonoBehaviour {
 	/// Static, so it survives reloading this scene; the interstitial is shown only on the first
 	/// entry per app run.
 	/// </summary>
-	private static bool bFlag = false;
+	private static bool bShown = false;
 	void Start () {
 		Time.timeScale = 1;
 		SaveData.WeponNo = 0;
 		SaveData.CostumeNo = 2;
-		if( ! bFlag ){
+		if( ! bShown ){
 			AdmobController.OnInterstitial2();			
-			bFlag = true;
+			bShown = true;
 		}
 	}
 
